@@ -1,0 +1,12 @@
+namespace DeviceLayerInterface.FeatureProperties
+{
+    /// <summary>
+    /// Whether AOC is enabled.
+    /// </summary>
+    public enum AocEnablingMode
+    {
+        Disabled,
+
+        Enabled
+    }
+}

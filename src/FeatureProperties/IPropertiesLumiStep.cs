@@ -1,0 +1,9 @@
+namespace DeviceLayerInterface.FeatureProperties
+{
+    /// <summary>
+    /// The device properties of the LumiStep feature.
+    /// </summary>
+    public interface IPropertiesLumiStep
+    {
+    }
+}
