@@ -27,7 +27,7 @@ namespace Example
             {
                 level = new AccessLevel(1, "Otp", new OtpPassword(args[0]), false);
             }
-            catch (Exception e) when (e is ArgumentException || e is FormatException)
+            catch (Exception e) when (e is ArgumentException || e is FormatException || e is OverflowException)
             {
                 Console.WriteLine(e.Message);
                 return 1;

@@ -100,9 +100,9 @@ namespace DeviceLayerInterface
                 var passwordBytes = new byte[passwordLength];
                 for (var i = 0; i < passwordLength; i++)
                 {
-                    // Each part is parsed as a decimal integer and then cast to a byte. A part
-                    // that is not a number makes Convert throw a FormatException.
-                    passwordBytes[i] = (byte)Convert.ToInt32(bytes[i]);
+                    // Each part is parsed as a decimal byte. A part that is not a number makes
+                    // Convert throw a FormatException, one outside 0 to 255 an OverflowException.
+                    passwordBytes[i] = Convert.ToByte(bytes[i]);
                 }
 
                 PasswordBytes = passwordBytes;

@@ -46,6 +46,13 @@ namespace DeviceLayerInterface.Tests
         }
 
         [Fact]
+        public void PartOutsideTheByteRangeThrowsOverflowException()
+        {
+            Assert.Throws<OverflowException>(() => new FourBytePassword("300:2:3:4"));
+            Assert.Throws<OverflowException>(() => new FourBytePassword("-1:2:3:4"));
+        }
+
+        [Fact]
         public void BytesOfTheRightLengthAreStoredAsGiven()
         {
             var bytes = new byte[] { 9, 8, 7, 6 };
